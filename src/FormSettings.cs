@@ -12,11 +12,11 @@ namespace VelvaTia
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button buttonDone;
-        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.GroupBox groupBoxScale;
         private System.Windows.Forms.RadioButton optScale2;
         private System.Windows.Forms.RadioButton optScale1;
         private System.Windows.Forms.RadioButton optScale0;
-        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.GroupBox groupBoxBlood;
         private System.Windows.Forms.RadioButton optBlood2;
         private System.Windows.Forms.RadioButton optBlood1;
         private System.Windows.Forms.GroupBox groupBoxTrails;
@@ -26,7 +26,7 @@ namespace VelvaTia
         private System.Windows.Forms.Label labelScaleHelp;
         private System.Windows.Forms.Label labelBloodHelp;
         private System.Windows.Forms.Label labelTrailsHelp;
-        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.GroupBox groupBoxName;
         private System.Windows.Forms.RadioButton optNameOff;
         private System.Windows.Forms.RadioButton optNameOn;
         private System.Windows.Forms.Label labelNameHelp;
@@ -45,7 +45,7 @@ namespace VelvaTia
         private void InitializeComponent()
         {
             this.buttonDone = new System.Windows.Forms.Button();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.groupBoxScale = new System.Windows.Forms.GroupBox();
             this.labelScaleHelp = new System.Windows.Forms.Label();
             this.optScale2 = new System.Windows.Forms.RadioButton();
 
@@ -53,7 +53,7 @@ namespace VelvaTia
             this.optScale0 = new System.Windows.Forms.RadioButton();
 
 
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.groupBoxBlood = new System.Windows.Forms.GroupBox();
             this.labelBloodHelp = new System.Windows.Forms.Label();
 
             this.optBlood2 = new System.Windows.Forms.RadioButton();
@@ -63,14 +63,14 @@ namespace VelvaTia
             this.optTrails2 = new System.Windows.Forms.RadioButton();
             this.optTrails1 = new System.Windows.Forms.RadioButton();
             this.optTrails0 = new System.Windows.Forms.RadioButton();
-            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.groupBoxName = new System.Windows.Forms.GroupBox();
             this.labelNameHelp = new System.Windows.Forms.Label();
             this.optNameOff = new System.Windows.Forms.RadioButton();
             this.optNameOn = new System.Windows.Forms.RadioButton();
-            this.groupBox2.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.groupBoxScale.SuspendLayout();
+            this.groupBoxBlood.SuspendLayout();
             this.groupBoxTrails.SuspendLayout();
-            this.groupBox3.SuspendLayout();
+            this.groupBoxName.SuspendLayout();
             this.SuspendLayout();
             // 
             // buttonDone
@@ -85,20 +85,20 @@ namespace VelvaTia
             this.buttonDone.Text = "Done";
             this.buttonDone.UseVisualStyleBackColor = true;
             // 
-            // groupBox2
+            // groupBoxScale
             // 
-            this.groupBox2.Controls.Add(this.labelScaleHelp);
+            this.groupBoxScale.Controls.Add(this.labelScaleHelp);
 
-            this.groupBox2.Controls.Add(this.optScale2);
-            this.groupBox2.Controls.Add(this.optScale1);
-            this.groupBox2.Controls.Add(this.optScale0);
-            this.groupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox2.Location = new System.Drawing.Point(12, 10);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(161, 102);
-            this.groupBox2.TabIndex = 6;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Unit Scales";
+            this.groupBoxScale.Controls.Add(this.optScale2);
+            this.groupBoxScale.Controls.Add(this.optScale1);
+            this.groupBoxScale.Controls.Add(this.optScale0);
+            this.groupBoxScale.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBoxScale.Location = new System.Drawing.Point(12, 10);
+            this.groupBoxScale.Name = "groupBoxScale";
+            this.groupBoxScale.Size = new System.Drawing.Size(161, 102);
+            this.groupBoxScale.TabIndex = 6;
+            this.groupBoxScale.TabStop = false;
+            this.groupBoxScale.Text = "Unit Scales";
             // 
             // labelScaleHelp
             // 
@@ -151,19 +151,19 @@ namespace VelvaTia
             this.optScale0.UseVisualStyleBackColor = true;
             this.optScale0.CheckedChanged += new System.EventHandler(this.optScale0_CheckedChanged);
             // 
-            // groupBox1
+            // groupBoxBlood
             // 
-            this.groupBox1.Controls.Add(this.labelBloodHelp);
+            this.groupBoxBlood.Controls.Add(this.labelBloodHelp);
 
-            this.groupBox1.Controls.Add(this.optBlood2);
-            this.groupBox1.Controls.Add(this.optBlood1);
-            this.groupBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox1.Location = new System.Drawing.Point(180, 119);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(163, 77);
-            this.groupBox1.TabIndex = 5;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Blood Effects";
+            this.groupBoxBlood.Controls.Add(this.optBlood2);
+            this.groupBoxBlood.Controls.Add(this.optBlood1);
+            this.groupBoxBlood.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBoxBlood.Location = new System.Drawing.Point(180, 119);
+            this.groupBoxBlood.Name = "groupBoxBlood";
+            this.groupBoxBlood.Size = new System.Drawing.Size(163, 77);
+            this.groupBoxBlood.TabIndex = 5;
+            this.groupBoxBlood.TabStop = false;
+            this.groupBoxBlood.Text = "Blood Effects";
             // 
             // labelBloodHelp
             // 
@@ -270,19 +270,19 @@ namespace VelvaTia
             this.optTrails0.UseVisualStyleBackColor = true;
             this.optTrails0.CheckedChanged += new System.EventHandler(this.optTrails0_CheckedChanged);
             // 
-            // groupBox3
+            // groupBoxName
             // 
-            this.groupBox3.Controls.Add(this.labelNameHelp);
+            this.groupBoxName.Controls.Add(this.labelNameHelp);
 
-            this.groupBox3.Controls.Add(this.optNameOff);
-            this.groupBox3.Controls.Add(this.optNameOn);
-            this.groupBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.groupBox3.Location = new System.Drawing.Point(12, 119);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(161, 77);
-            this.groupBox3.TabIndex = 8;
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "Authenic Naming";
+            this.groupBoxName.Controls.Add(this.optNameOff);
+            this.groupBoxName.Controls.Add(this.optNameOn);
+            this.groupBoxName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.groupBoxName.Location = new System.Drawing.Point(12, 119);
+            this.groupBoxName.Name = "groupBoxName";
+            this.groupBoxName.Size = new System.Drawing.Size(161, 77);
+            this.groupBoxName.TabIndex = 8;
+            this.groupBoxName.TabStop = false;
+            this.groupBoxName.Text = "Authenic Naming";
             // 
             // labelNameHelp
             // 
@@ -329,10 +329,10 @@ namespace VelvaTia
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Control;
             this.ClientSize = new System.Drawing.Size(354, 250);
-            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.groupBoxName);
             this.Controls.Add(this.buttonDone);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.groupBoxScale);
+            this.Controls.Add(this.groupBoxBlood);
             this.Controls.Add(this.groupBoxTrails);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.MaximizeBox = false;
@@ -342,14 +342,14 @@ namespace VelvaTia
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = " Mod Settings";
             this.Load += new System.EventHandler(this.FormSettings_Load);
-            this.groupBox2.ResumeLayout(false);
-            this.groupBox2.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.groupBoxScale.ResumeLayout(false);
+            this.groupBoxScale.PerformLayout();
+            this.groupBoxBlood.ResumeLayout(false);
+            this.groupBoxBlood.PerformLayout();
             this.groupBoxTrails.ResumeLayout(false);
             this.groupBoxTrails.PerformLayout();
-            this.groupBox3.ResumeLayout(false);
-            this.groupBox3.PerformLayout();
+            this.groupBoxName.ResumeLayout(false);
+            this.groupBoxName.PerformLayout();
             this.ResumeLayout(false);
 
         }
